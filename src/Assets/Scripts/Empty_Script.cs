@@ -1,0 +1,9 @@
+using UnityEngine;
+using UnityEngine.UI;
+namespace AssemblyCSharp{
+    public class EmptyClass {
+        public EmptyClass () {
+        }
+
+    }
+}
