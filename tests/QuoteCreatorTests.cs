@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using Xunit;
 
 public class QuoteCreatorTests
@@ -21,7 +22,7 @@ public class QuoteCreatorTests
             ["B.B. King"] = ("The beautiful thing about learning is nobody can take it away from you.", -42.1f, -13.3f),
             ["Michael Dell"] = ("You don’t need to be a genius or a visionary, or even a college graduate, to be successful. You just need framework and a dream.", -77.8f, -49f),
         };
-        var places = new[] { (-25.1f, 2.3f), (-42.1f, -13.3f), (-77.8f, -49f) };
+        var places = expected.Values.Select(shown => (shown.button, shown.author));
         var seen = new HashSet<string>();
         QuoteCreator creator = Scene.Load();
 
