@@ -179,7 +179,7 @@ public class QuoteCreator : MonoBehaviour
 
     public void Get_Quote(){
         Vector3 v = Button1.transform.position;
-        v.Set(v.x, 150, Button1.transform.position.z);
+        v.Set(v.x, 150, v.z);
 
         temp_Author = authorList[Random.Range(0, authorList.Count)];
 
