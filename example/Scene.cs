@@ -14,7 +14,7 @@ public static class Scene
         creator.quote_text = new Text();
         creator.author_text = new Text();
         creator.RectTransform_Button1 = new RectTransform();
-        creator.Button1 = new GameObject(creator.RectTransform_Button1);
+        creator.Button1 = new GameObject();
         creator.RectTransform_AuthorText = new RectTransform();
         typeof(QuoteCreator).GetMethod("Start", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(creator, null);
         return creator;

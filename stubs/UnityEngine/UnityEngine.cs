@@ -7,34 +7,11 @@ namespace UnityEngine
 
     public class GameObject
     {
-        public readonly Transform transform;
-
-        public GameObject(Transform transform)
-        {
-            this.transform = transform;
-        }
     }
 
-    public class Transform
-    {
-        public Vector3 position;
-    }
-
-    public class RectTransform : Transform
+    public class RectTransform
     {
         public Vector2 anchoredPosition;
-    }
-
-    public struct Vector3
-    {
-        public float x, y, z;
-
-        public void Set(float x, float y, float z)
-        {
-            this.x = x;
-            this.y = y;
-            this.z = z;
-        }
     }
 
     public struct Vector2

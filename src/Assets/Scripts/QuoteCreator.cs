@@ -178,9 +178,6 @@ public class QuoteCreator : MonoBehaviour
     }
 
     public void Get_Quote(){
-        Vector3 v = Button1.transform.position;
-        v.Set(v.x, 150, v.z);
-
         temp_Author = authorList[Random.Range(0, authorList.Count)];
 
         if(quoteDictionary.ContainsKey(temp_Author) && quoteDictionary.TryGetValue(temp_Author, out temp_Quote))
